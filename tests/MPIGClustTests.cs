@@ -1,8 +1,10 @@
 using System;
 using System.IO;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using NUnit.Framework;
+using Timer = System.Windows.Forms.Timer;
 
 namespace guigclust.Tests
 {
@@ -107,6 +109,35 @@ namespace guigclust.Tests
             OnNextWindow(dialog => ChooseFile(dialog, txt));
             Find<Button>("btn_Browse_Out").PerformClick();
             Assert.AreEqual(txt, Find<TextBox>("tb_destFile").Text);
+        }
+
+        [Test]
+        public void ClusterWritesTheClusteringWithTheChosenModeAndMatrix()
+        {
+            // Fast (local) alignment puts the fragment f with p1; the default, global, would not.
+            string fasta = Path.Combine(dir, "my proteins.fasta");
+            string txt = Path.Combine(dir, "Clustering.txt");
+            File.WriteAllText(fasta, ">p1\nMKTAYIAKQRQISFVKSHFSRQLEERLGLIE\n>x\nGWWPPCCNNDDHHYYFFWWGGPPSSTTAACC\n" +
+                                     ">p2\nMKTAYIAKQRQISFVKSHFSRQLEDRLGLIE\n>f\nQISFVKSH\n");
+            Find<TextBox>("tb_srcFile").Text = fasta;
+            Find<TextBox>("tb_destFile").Text = txt;
+            Find<RadioButton>("rb_fast").Checked = true;
+            Find<ComboBox>("cb_sMatrix").SelectedItem = "BLOSUM62";
+            string message = null;
+            OnNextWindow(box => message = PressOk(box));
+            Button cluster = Find<Button>("btn_cluster");
+            cluster.PerformClick();
+            Assert.IsFalse(cluster.Enabled);
+            Assert.IsTrue(Find<ProgressBar>("progressBar1").Visible);
+            DateTime end = DateTime.Now.AddMinutes(2);
+            while (message == null && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+            Assert.AreEqual("Clustering saved in: " + txt, message);
+            Assert.IsTrue(cluster.Enabled);
+            Assert.AreEqual("p1 p2 f\nx\n", File.ReadAllText(txt));
         }
 
         [TestCase("tb_srcFile")]
