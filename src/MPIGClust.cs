@@ -65,7 +65,12 @@ namespace guigclust
             // the child fills the redirected pipe buffer.
             string output = proc.StandardOutput.ReadToEnd();
             proc.WaitForExit();
+            int exitCode = proc.ExitCode;
             proc.Close();
+            if (exitCode != 0)
+            {
+                throw new Exception(ps + " exited with code " + exitCode);
+            }
             
             return output;
         }
@@ -111,8 +116,8 @@ namespace guigclust
 
         private void BackgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
         {
-           // The tool's stdout is discarded and its exit code is not checked, so completion does
-           // not mean success.
+           // The tool's stdout is discarded; a failed start or a non-zero exit code throws and
+           // reaches RunWorkerCompleted as e.Error.
            ExecuteCommand("mpiexec", (string)e.Argument);
         }
 
@@ -121,7 +126,14 @@ namespace guigclust
             // RunWorkerCompleted runs on the UI thread, so controls can be touched directly.
             btn_cluster.Enabled = true;
             progressBar1.Visible = false;
-            MessageBox.Show("Clustering saved in: " + tb_destFile.Text);
+            if (e.Error != null)
+            {
+                MessageBox.Show("Clustering failed: " + e.Error.Message);
+            }
+            else
+            {
+                MessageBox.Show("Clustering saved in: " + tb_destFile.Text);
+            }
         }
 
 

@@ -123,6 +123,25 @@ namespace guigclust.Tests
             Find<TextBox>("tb_destFile").Text = txt;
             Find<RadioButton>("rb_fast").Checked = true;
             Find<ComboBox>("cb_sMatrix").SelectedItem = "BLOSUM62";
+            Assert.AreEqual("Clustering saved in: " + txt, ClusterAndAnswer());
+            Assert.AreEqual("p1 p2 f\nx\n", File.ReadAllText(txt));
+        }
+
+        [Test]
+        public void ClusterReportsAFailedRun()
+        {
+            // The default matrix, EDNAFULL, is for nucleotides: gclust refuses protein letters and exits 1.
+            string txt = Path.Combine(dir, "Clustering.txt");
+            Find<TextBox>("tb_srcFile").Text = Path.Combine(dir, "in.fasta");
+            File.WriteAllText(Find<TextBox>("tb_srcFile").Text, ">p1\nMKTAYIAKQRQ\n");
+            Find<TextBox>("tb_destFile").Text = txt;
+            Assert.AreEqual("Clustering failed: mpiexec exited with code 1", ClusterAndAnswer());
+            Assert.IsFalse(File.Exists(txt));
+        }
+
+        // Presses Cluster!, waits for the run to end and answers the message box it ends with.
+        private string ClusterAndAnswer()
+        {
             string message = null;
             OnNextWindow(box => message = PressOk(box));
             Button cluster = Find<Button>("btn_cluster");
@@ -135,9 +154,8 @@ namespace guigclust.Tests
                 Application.DoEvents();
                 Thread.Sleep(20);
             }
-            Assert.AreEqual("Clustering saved in: " + txt, message);
             Assert.IsTrue(cluster.Enabled);
-            Assert.AreEqual("p1 p2 f\nx\n", File.ReadAllText(txt));
+            return message;
         }
 
         [TestCase("tb_srcFile")]
