@@ -16,7 +16,7 @@ namespace guigclust
             this.backgroundWorker1.RunWorkerCompleted += new RunWorkerCompletedEventHandler(BackgroundWorker1_RunWorkerCompleted);
         }
 
-        private void btn_Browse_Click(object sender, EventArgs e)
+        private void btn_Browse_In_Click(object sender, EventArgs e)
         {
             if (openFileDialogInput.ShowDialog() == DialogResult.OK)
             {
@@ -24,7 +24,7 @@ namespace guigclust
             }
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btn_Browse_Out_Click(object sender, EventArgs e)
         {
             if (openFileDialogOutput.ShowDialog() == DialogResult.OK)
             {

@@ -78,7 +78,7 @@ namespace guigclust
             this.btn_Browse_In.TabIndex = 2;
             this.btn_Browse_In.Text = "Browse...";
             this.btn_Browse_In.UseVisualStyleBackColor = true;
-            this.btn_Browse_In.Click += new System.EventHandler(this.btn_Browse_Click);
+            this.btn_Browse_In.Click += new System.EventHandler(this.btn_Browse_In_Click);
             // 
             // openFileDialogOutput
             // 
@@ -94,7 +94,7 @@ namespace guigclust
             this.btn_Browse_Out.TabIndex = 5;
             this.btn_Browse_Out.Text = "Browse...";
             this.btn_Browse_Out.UseVisualStyleBackColor = true;
-            this.btn_Browse_Out.Click += new System.EventHandler(this.button1_Click);
+            this.btn_Browse_Out.Click += new System.EventHandler(this.btn_Browse_Out_Click);
             // 
             // tb_destFile
             // 
