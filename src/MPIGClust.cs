@@ -48,10 +48,10 @@ namespace guigclust
             btn_Browse_In.Select();
         }
 
-        public string ExecuteCommand(String ps, string args)
+        public string ExecuteCommand(string program, string args)
         {
             Process proc = new Process();
-            proc.StartInfo.FileName = ps;
+            proc.StartInfo.FileName = program;
             proc.StartInfo.Arguments = args;
             // UseShellExecute must be false for RedirectStandardOutput to be allowed.
             proc.StartInfo.UseShellExecute = false;
@@ -69,7 +69,7 @@ namespace guigclust
             proc.Close();
             if (exitCode != 0)
             {
-                throw new Exception(ps + " exited with code " + exitCode);
+                throw new Exception(program + " exited with code " + exitCode);
             }
             
             return output;
