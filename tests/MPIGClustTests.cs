@@ -131,9 +131,10 @@ namespace guigclust.Tests
         public void ClusterReportsAFailedRun()
         {
             // The default matrix, EDNAFULL, is for nucleotides: gclust refuses protein letters and exits 1.
+            string fasta = Path.Combine(dir, "in.fasta");
             string txt = Path.Combine(dir, "Clustering.txt");
-            Find<TextBox>("tb_srcFile").Text = Path.Combine(dir, "in.fasta");
-            File.WriteAllText(Find<TextBox>("tb_srcFile").Text, ">p1\nMKTAYIAKQRQ\n");
+            File.WriteAllText(fasta, ">p1\nMKTAYIAKQRQ\n");
+            Find<TextBox>("tb_srcFile").Text = fasta;
             Find<TextBox>("tb_destFile").Text = txt;
             Assert.AreEqual("Clustering failed: mpiexec exited with code 1", ClusterAndAnswer());
             Assert.IsFalse(File.Exists(txt));
